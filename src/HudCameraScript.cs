@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class HudCameraScript : MonoBehaviour {
+	public GameObject steering;
+}
